@@ -556,6 +556,7 @@ namespace WFA_RWCalMeter
             this.DO_Start.Name = "DO_Start";
             this.DO_Start.Size = new System.Drawing.Size(123, 22);
             this.DO_Start.Text = "DO 数据";
+            this.DO_Start.Click += new System.EventHandler(this.文件信息FileInfoToolStripMenuItem_Click);
             // 
             // 停止采集StopToolStripMenuItem
             // 

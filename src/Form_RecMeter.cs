@@ -88,7 +88,7 @@ namespace WFA_RWCalMeter
         private const short frm_ListView_Len = 10;
         public class_MDIForm[] frm_ListView = new class_MDIForm[frm_ListView_Len];
 
-        private cCommFunctions cCommFun = new cCommFunctions();
+        private ccsFileProtocols cCommFun = new ccsFileProtocols();
         /// <summary>
         /// Menu captions, indexed as [language, column]. Row 0 is Chinese and row 1 is English.
         /// Each row has 68 columns, the sum of the eight menu array lengths (7+8+7+25+9+5+5+2). The
@@ -130,10 +130,10 @@ namespace WFA_RWCalMeter
         {
             // Data folder path: everything in the current directory before "WFA_RWCalMeter",
             // followed by mPath. For example, "C:\a\WFA_RWCalMeter\bin" becomes
-            // "C:\a\WFA_RWCalMeter\DataTab\". The current directory must contain "WFA_RWCalMeter",
-            // or IndexOf returns -1 and Substring throws.
+            // "C:\a\WFA_RWCalMeter\DataTab\". A current directory without "WFA_RWCalMeter"
+            // (such as the build folder) keeps mPath relative to it.
             int i = mSysPath.IndexOf("WFA_RWCalMeter");
-            string Tmp = mSysPath.Substring(0, i);
+            string Tmp = (i < 0) ? "" : mSysPath.Substring(0, i);
             Tmp += mPath;
             mPath = Tmp;
 

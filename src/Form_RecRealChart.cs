@@ -166,8 +166,9 @@ namespace WFA_RWCalMeter
 					                                   //启动定时循环读RecData
 					this.RealDispTimer.Enabled = false;
 					this.RealDispTimer.Interval = 100;
-					// Each call adds another Tick subscription, so this case may run only once per
-					// form.
+					// Start runs this again after Pause: the old subscription is removed first, so each
+					// tick polls once.
+					RealDispTimer.Tick -= new EventHandler(this.RealDisp_Timer);
 					RealDispTimer.Tick += new EventHandler(this.RealDisp_Timer);
 					// Left stopped. The caller starts it once the link is open.
 					RealDispTimer.Stop();    //---------已经停止

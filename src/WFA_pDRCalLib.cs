@@ -102,7 +102,7 @@ namespace WFA_RWCalMeter
     };
 
     //定义comm接口
-    public interface iCommFunctions
+    public interface InterSerial
     {
         //CRC校验函数
         byte[] CRCGenerator(byte[] sData, int dataLength);
@@ -131,17 +131,18 @@ namespace WFA_RWCalMeter
         Boolean UpdateAccess(string dbPath, String tabName, System.Data.DataTable dt);
     }
 
-    public struct strCommPara
+    public struct strWRecordComm
     {
-        public Int16 iComType;
-        public string strSerialName;
-        public Int16 iSerialBaud;
-        public Int16 iSerialCheckMode;
+        public Int16 IsRS485;           //1: RS485(RTU), 0: TCP/IP
+        public Int16 DeviceID;          //仪器地址
+        public string sComID;
+        public Int32 i32Baud;
+        public string sParity;          //"None"/"Odd"/"Even"
         public LongBitStr IPAddress;
         public LongBitStr GateAddress;
         public LongBitStr SubNetMark;
-        public Int16 Ports;
-        public Int16 PollingTime_ms;
+        public Int32 Ports;
+        public Int32 i32PollingTime_ms; //轮询时间，单位：秒
         public Int16 ResponseTime_ms;
     };
     //现场总线数据结构

@@ -177,5 +177,22 @@ namespace WFA_RWCalMeter
             return ChPara;
         }
 
+        //记录数据文件：0~31字节为文件索引，其后每8字节一条记录
+        //（温度2字节、数值2字节，高字节在前；日期时间4字节，低字节在前），不足一条的尾部不计
+        //文件短于索引时返回 null
+        public RecfDataStr[] GetRecData(byte[] arry)
+        {
+            if (arry.Length < 32) return null;
+            RecfDataStr[] rec = new RecfDataStr[(arry.Length - 32) / 8];
+            for (int i = 0; i < rec.Length; i++)
+            {
+                int k = 32 + i * 8;
+                rec[i].Temp = GetTempPara(new byte[] { arry[k], arry[k + 1] });
+                rec[i].pHValue = GetpHPara(new byte[] { arry[k + 2], arry[k + 3] });
+                rec[i].DT = GetDateTime(BitConverter.ToUInt32(arry, k + 4), 0.0).ToOADate();
+            }
+            return rec;
+        }
+
     }//class
 }//namespace

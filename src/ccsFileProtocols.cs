@@ -136,6 +136,13 @@ namespace WFA_RWCalMeter
             return returnstatus;
         }
 
+        //搜索所有可用的串口，端口名放在 [i,0]
+        public void EnumSerialCom(string[,] strSerialComID)
+        {
+            string[] ports = System.IO.Ports.SerialPort.GetPortNames();
+            for (int i = 0; i < ports.Length && i < strSerialComID.GetLength(0); i++) strSerialComID[i, 0] = ports[i];
+        }
+
         /// <summary>
         /// 字符型数组，转换成浮点数
         /// </summary>

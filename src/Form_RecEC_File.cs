@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace WFA_RWCalMeter
+{
+    //EC 通道参数
+    public class Form_RecEC_File : Form_RecPHFile
+    {
+        public Form_RecEC_File()
+        {
+        }
+    }
+}

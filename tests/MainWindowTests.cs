@@ -1,0 +1,62 @@
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Xunit;
+
+namespace WFA_RWCalMeter.Tests
+{
+    public class MainWindowTests
+    {
+        static bool AllCaptions(Regex re)
+        {
+            foreach (ToolStripMenuItem[] a in new[] { Form_RecMeter.Tls_ToolStrip_00, Form_RecMeter.Tls_ToolStrip_01,
+                Form_RecMeter.Tls_ToolStrip_02, Form_RecMeter.Tls_ToolStrip_03, Form_RecMeter.Tls_ToolStrip_04,
+                Form_RecMeter.Tls_ToolStrip_05, Form_RecMeter.Tls_ToolStrip_06, Form_RecMeter.Tls_ToolStrip_07 })
+                foreach (ToolStripMenuItem m in a)
+                    if (!re.IsMatch(m.Text)) return false;
+            return true;
+        }
+
+        [Fact]
+        public void LoadsWithChineseMenusAndClock_LanguageItemsSwitchEveryCaption()
+        {
+            Form_RecMeter.RecWTPara.DispLanguage = 0;
+            using (Form_RecMeter f = new Form_RecMeter())
+            {
+                f.Show();
+                Ui.Pump(1300);
+                Assert.Equal("文件", Form_RecMeter.Tls_ToolStrip_00[0].Text);
+                Assert.StartsWith("系统当前时间:", f.stu_ToolStripStatus[2].Text);
+
+                Regex cjk = new Regex(@"[\u4e00-\u9fff]");
+                Form_RecMeter.Tls_ToolStrip_05[4].PerformClick();   //英文
+                Assert.True(AllCaptions(new Regex(@"^[^\u4e00-\u9fff]+$")));
+                Assert.Equal("File", Form_RecMeter.Tls_ToolStrip_00[0].Text);
+                Assert.True(Form_RecMeter.Tls_ToolStrip_05[4].Checked);
+
+                Form_RecMeter.Tls_ToolStrip_05[3].PerformClick();   //中文
+                Assert.True(AllCaptions(cjk));
+                Assert.Equal("关于", Form_RecMeter.Tls_ToolStrip_07[1].Text);
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void AboutShowsTheMainWindowTitle()
+        {
+            using (Form_RecMeter f = new Form_RecMeter())
+            {
+                f.Show();
+                Ui.Pump(100);
+                string label = null;
+                var seen = Ui.Modal(() => Form_RecMeter.Tls_ToolStrip_07[1].PerformClick(), d =>
+                {
+                    label = d.Controls["labName"].Text;
+                    ((Button)d.Controls["btnOK"]).PerformClick();
+                });
+                Assert.Single(seen);
+                Assert.Equal(f.Text, label);
+                f.Close();
+            }
+        }
+    }
+}

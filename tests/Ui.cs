@@ -1,0 +1,46 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace WFA_RWCalMeter.Tests
+{
+    // 测试辅助：处理窗口消息，应答模态窗口（消息框、对话框）
+    static class Ui
+    {
+        public static void Pump(int ms)
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            do { Application.DoEvents(); Thread.Sleep(10); } while (sw.ElapsedMilliseconds < ms);
+        }
+
+        // 执行 act；其间每出现一个模态窗口，记下标题并交给 onModal（默认关闭它）
+        public static List<string> Modal(Action act, Action<Form> onModal = null)
+        {
+            List<string> captions = new List<string>();
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in new List<Form>(EnumForms()))
+                {
+                    if (!f.Modal || !f.Visible) continue;
+                    captions.Add(f.Text);
+                    if (onModal != null) onModal(f); else f.Close();
+                }
+            };
+            t.Start();
+            try { act(); Pump(200); }
+            finally { t.Stop(); t.Dispose(); }
+            return captions;
+        }
+
+        static IEnumerable<Form> EnumForms()
+        {
+            foreach (Form f in Application.OpenForms) yield return f;
+        }
+    }
+}
