@@ -38,6 +38,21 @@ namespace WFA_RWCalMeter.Tests
             return captions;
         }
 
+        // Mono 的文件对话框：填入文件名并按 Open/Save；其它模态窗口（消息框）关闭
+        public static Action<Form> ChooseFile(string path)
+        {
+            return f =>
+            {
+                Button ok = null;
+                foreach (Control k in f.Controls)
+                {
+                    if (k is ComboBox && ((ComboBox)k).DropDownStyle != ComboBoxStyle.DropDownList) k.Text = path;
+                    if (k is Button && (k.Text == "Open" || k.Text == "Save")) ok = (Button)k;
+                }
+                if (ok != null) ok.PerformClick(); else f.Close();
+            };
+        }
+
         static IEnumerable<Form> EnumForms()
         {
             foreach (Form f in Application.OpenForms) yield return f;
