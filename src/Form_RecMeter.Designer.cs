@@ -661,7 +661,6 @@ namespace WFA_RWCalMeter
             // 
             // CD_ToolStripMenuItem
             // 
-            this.CD_ToolStripMenuItem.Enabled = false;
             this.CD_ToolStripMenuItem.Image = global::WFA_RWCalMeter.Properties.Resources.CD;
             this.CD_ToolStripMenuItem.Name = "CD_ToolStripMenuItem";
             this.CD_ToolStripMenuItem.Size = new System.Drawing.Size(184, 22);

@@ -1201,10 +1201,11 @@ namespace WFA_RWCalMeter
                     break;
 
                 case "AllClose_ToolStripMenuItem":
-                    for (i = 0; i < FrmC.Count; i++)
+                    // From the last form back, so closing one doesn't skip the next.
+                    for (i = FrmC.Count - 1; i >= 0; i--)
                     {
 
-                        if (FrmC[i].Name != this.Name) { FrmC[i].Dispose(); FrmC[i].Close(); }
+                        if (FrmC[i].Name != this.Name) { FrmC[i].Close(); }
                     }
                     this.Refresh();
                     break;

@@ -58,5 +58,30 @@ namespace WFA_RWCalMeter.Tests
                 f.Close();
             }
         }
+    
+        [Fact]
+        public void WindowItemsArrangeMinimizeAndCloseEveryChild_ExitClosesTheProgram()
+        {
+            Form_RecMeter f = new Form_RecMeter();
+            f.Show();
+            Form[] kids = new Form[3];
+            for (int i = 0; i < kids.Length; i++)
+            {
+                kids[i] = new Form { MdiParent = f, Text = "child" + i };
+                kids[i].Show();
+            }
+            Ui.Pump(100);
+            Form_RecMeter.Tls_ToolStrip_06[0].PerformClick();   //层叠
+            Ui.Pump(100);
+            Assert.NotEqual(kids[0].Location, kids[1].Location);
+            Form_RecMeter.Tls_ToolStrip_06[3].PerformClick();   //全部最小化
+            Assert.All(kids, k => Assert.Equal(FormWindowState.Minimized, k.WindowState));
+            Form_RecMeter.Tls_ToolStrip_06[4].PerformClick();   //全部关闭
+            Ui.Pump(100);
+            Assert.All(kids, k => Assert.True(k.IsDisposed));
+            Assert.False(f.IsDisposed);
+            Form_RecMeter.Tls_ToolStrip_01[7].PerformClick();   //退出
+            Assert.True(f.IsDisposed);
+        }
     }
 }
