@@ -8,6 +8,8 @@ namespace WFA_RWCalMeter
     {
         public Form_RecEC_File()
         {
+            oPara = new strECPara();
+            Text = "EC 通道参数";
         }
     }
 }

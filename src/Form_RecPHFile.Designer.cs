@@ -15,13 +15,37 @@ namespace WFA_RWCalMeter
 
         private void InitializeComponent()
         {
+            this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader2 = new System.Windows.Forms.ColumnHeader();
             this.SuspendLayout();
+            // 
+            // listView1
+            // 
+            this.listView1.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.columnHeader1,
+            this.columnHeader2});
+            // 
+            // columnHeader1
+            // 
+            this.columnHeader1.Text = "参数";
+            this.columnHeader1.Width = 200;
+            // 
+            // columnHeader2
+            // 
+            this.columnHeader2.Text = "数值";
+            this.columnHeader2.Width = 100;
+            // 
+            // Form_RecPHFile
+            // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(400, 300);
+            this.ClientSize = new System.Drawing.Size(360, 480);
             this.Name = "Form_RecPHFile";
             this.Text = "pH 通道参数";
             this.ResumeLayout(false);
         }
+
+        private System.Windows.Forms.ColumnHeader columnHeader1;
+        private System.Windows.Forms.ColumnHeader columnHeader2;
     }
 }

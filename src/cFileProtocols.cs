@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace WFA_RWCalMeter
@@ -192,6 +195,59 @@ namespace WFA_RWCalMeter
                 rec[i].DT = GetDateTime(BitConverter.ToUInt32(arry, k + 4), 0.0).ToOADate();
             }
             return rec;
+        }
+
+        //事件文件：最多100条，每条8字节（操作者1字节、类型1字节、数据2字节、日期时间4字节，低字节在前）
+        //未写满的部分为全0条目
+        public strEventsList GetEventsList(byte[] arry)
+        {
+            strEventsList sList = new strEventsList();
+            for (int i = 0; i < sList.Events.Length && i * 8 + 8 <= arry.Length; i++)
+            {
+                int k = i * 8;
+                sList.Events[i].Owner = arry[k];
+                sList.Events[i].type = arry[k + 1];
+                sList.Events[i].userdat = BitConverter.ToInt16(arry, k + 2);
+                sList.Events[i].DT.uldata = BitConverter.ToUInt32(arry, k + 4);
+            }
+            return sList;
+        }
+
+        //通道参数文件：oPara（strpHPara 或 strECPara）的字段按声明顺序，结构体与数组逐项展开，
+        //short 字段2字节、int 字段4字节，低字节在前；读入 oPara 并返回 字段名/数值，文件过短返回 null
+        public List<KeyValuePair<string, int>> GetChParaFile(byte[] arry, object oPara)
+        {
+            List<KeyValuePair<string, int>> lst = new List<KeyValuePair<string, int>>();
+            int k = 0;
+            GetParaFields(arry, ref k, oPara, "", lst);
+            return k <= arry.Length ? lst : null;
+        }
+
+        private object GetParaFields(byte[] arry, ref int k, object o, string sName, List<KeyValuePair<string, int>> lst)
+        {
+            foreach (FieldInfo fi in o.GetType().GetFields().OrderBy(f => f.MetadataToken))
+            {
+                object v = fi.GetValue(o);
+                string s = sName + fi.Name;
+                if (v is Array)
+                    for (int i = 0; i < ((Array)v).Length; i++)
+                        ((Array)v).SetValue(GetParaFields(arry, ref k, ((Array)v).GetValue(i), s + "[" + i + "].", lst), i);
+                else if (v is short || v is int)
+                {
+                    int n = v is short ? 2 : 4;
+                    if (k + n <= arry.Length)
+                    {
+                        int iVal = n == 2 ? BitConverter.ToInt16(arry, k) : BitConverter.ToInt32(arry, k);
+                        v = n == 2 ? (object)(short)iVal : iVal;
+                        lst.Add(new KeyValuePair<string, int>(s, iVal));
+                    }
+                    k += n;
+                }
+                else
+                    v = GetParaFields(arry, ref k, v, s + ".", lst);
+                fi.SetValue(o, v);
+            }
+            return o;
         }
 
     }//class
