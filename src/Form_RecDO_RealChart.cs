@@ -8,6 +8,10 @@ namespace WFA_RWCalMeter
     {
         public Form_RecDO_RealChart()
         {
+            sYTitle = "溶解氧(mg/L)";
+            dYMax = 20;
+            sUnit = " mg/L";
+            cValueColor = Form_RecMeter.RecWTPara.sDispSetPara.DOColor;
         }
     }
 }

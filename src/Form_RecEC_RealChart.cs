@@ -8,6 +8,10 @@ namespace WFA_RWCalMeter
     {
         public Form_RecEC_RealChart()
         {
+            sYTitle = "电导率(mS/cm)";
+            dYMax = 20;
+            sUnit = " mS/cm";
+            cValueColor = Form_RecMeter.RecWTPara.sDispSetPara.ECColor;
         }
     }
 }

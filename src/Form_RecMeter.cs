@@ -1032,10 +1032,11 @@ namespace WFA_RWCalMeter
                     Tls_ToolStrip_04[3].Enabled = true;
                     Tls_ToolStrip_04[4].Enabled = false;
                     Tls_ToolStrip_04[8].Enabled = false;
-                    // "Stop" is sent before Dispose so the window ends acquisition while it still
-                    // exists. All three start items come back.
+                    // "Stop" is sent before Close so the window ends acquisition while it still
+                    // exists; Close (not Dispose) raises its FormClosed, which frees the link and
+                    // clears the run flag. All three start items come back.
                     vfForm_RecMeter41.evt_btnClick("Stop");
-                    vfForm_RecMeter41.Dispose();  //停止采集，关闭该窗口
+                    vfForm_RecMeter41.Close();  //停止采集，关闭该窗口
                     break;
 
                 case "EC_Stop":
@@ -1046,7 +1047,7 @@ namespace WFA_RWCalMeter
                     Tls_ToolStrip_04[4].Enabled = false;
                     Tls_ToolStrip_04[8].Enabled = false;
                     vfForm_RecMeter42.evt_btnClick("Stop");
-                    vfForm_RecMeter42.Dispose();  //停止采集，关闭该窗口
+                    vfForm_RecMeter42.Close();  //停止采集，关闭该窗口
                     break;
 
 
@@ -1058,7 +1059,7 @@ namespace WFA_RWCalMeter
                     Tls_ToolStrip_04[4].Enabled = false;
                     Tls_ToolStrip_04[8].Enabled = false;
                     vfForm_RecMeter43.evt_btnClick("Stop");
-                    vfForm_RecMeter43.Dispose();  //停止采集，关闭该窗口
+                    vfForm_RecMeter43.Close();  //停止采集，关闭该窗口
 
                     break;
 

@@ -32,6 +32,12 @@ namespace WFA_RWCalMeter
 		private NModbusTCPhelper tCPhelper = new NModbusTCPhelper();
 		private NModbusRTUhelper rTUhelper = new NModbusRTUhelper();
 
+		//测量值的轴标题、量程上限、单位、曲线颜色（EC、DO 子类在构造函数中改写）
+		protected string sYTitle = "酸碱度(pH)";
+		protected double dYMax = 14;
+		protected string sUnit = " pH";
+		protected Color cValueColor = Form_RecMeter.RecWTPara.sDispSetPara.pHColor;
+
         public AutoSizeMode GrowAndShrink { get; set; }
         public FixedPanel FixedPanel { get; set; }
         public Form_RecRealChart()
@@ -119,7 +125,7 @@ namespace WFA_RWCalMeter
 
 					//Y轴
 					chtRealChart.ChartAreas[0].AxisY.Minimum = 0;
-					chtRealChart.ChartAreas[0].AxisY.Maximum = 14;
+					chtRealChart.ChartAreas[0].AxisY.Maximum = dYMax;
 
 					chtRealChart.ChartAreas[0].AxisY2.Enabled = AxisEnabled.True;
 					chtRealChart.ChartAreas[0].AxisY2.Minimum = -20;
@@ -133,11 +139,11 @@ namespace WFA_RWCalMeter
 					chtRealChart.Titles[0].ForeColor = Color.RoyalBlue;
 					chtRealChart.Titles[0].Font = new Font("Microsoft Sans Serif", 12);
 
-					chtRealChart.ChartAreas[0].AxisY.Title = "酸碱度(pH)";
+					chtRealChart.ChartAreas[0].AxisY.Title = sYTitle;
 					chtRealChart.ChartAreas[0].AxisY2.Title = "温度(℃)";
 
 					//设置折线图1
-					chtRealChart.Series[0].Color = Form_RecMeter.RecWTPara.sDispSetPara.pHColor;
+					chtRealChart.Series[0].Color = cValueColor;
 					chtRealChart.Series[0].ChartType = SeriesChartType.Line;
 					chtRealChart.Series[0].YAxisType = AxisType.Primary;
 					chtRealChart.Series[0].Points.Clear();
@@ -216,7 +222,7 @@ namespace WFA_RWCalMeter
 				float pHValueF = rds.pHValue; pHValueF /= 100;
 				float tempFloat = rds.Temp; tempFloat /= 10;
 
-				labRealLine_Arry[0].Text = String.Format("{0:0.00} pH", pHValueF);
+				labRealLine_Arry[0].Text = String.Format("{0:0.00}", pHValueF) + sUnit;
 				labRealLine_Arry[1].Text = String.Format("{0:0.0} ℃", tempFloat);
 				chtRealChart.Series[0].Points.AddXY(DateTime.Now.ToOADate(), pHValueF);
 				chtRealChart.Series[1].Points.AddXY(DateTime.Now.ToOADate(), tempFloat);

@@ -95,7 +95,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             Ticks tx = MakeTicks(ax, xl, xh), ty = MakeTicks(ay, yl, yh), ty2 = MakeTicks(ay2, y2l, y2h);
             Func<Axis, Ticks, float> room = (x, l) => l.Max(k => tw(k.Value)) + 6 + (tw(x.Title) > 0 ? fh + 4 : 0);
             float left = 8 + (showY ? room(ay, ty) : 0), right = W - 10 - (showY2 ? room(ay2, ty2) : 0);
-            if (showX) right = Math.Min(right, W - 4 - tw(tx.Last().Value) / 2);
+            if (showX) right = Math.Min(right, W - 4 - tw(tx.LastOrDefault().Value) / 2);
             float bottom = H - 6 - (showX ? fh + 6 + (tw(ax.Title) > 0 ? fh + 4 : 0) : 0);
             top += fh / 2;
             if (right - left < 10 || bottom - top < 10) return;
