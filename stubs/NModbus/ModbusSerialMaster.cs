@@ -1,6 +1,5 @@
 // Stand-in for the NModbus4 package (Modbus.Device): only the Modbus RTU master members the program uses.
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.IO.Ports;
 
@@ -21,8 +20,10 @@ namespace Modbus.Device
 {
     public class ModbusSerialTransport
     {
-        /// <summary>Reply timeout in milliseconds.</summary>
-        public int ReadTimeout { get; set; } = 1000;
+        private readonly SerialPort _port;
+        internal ModbusSerialTransport(SerialPort port) { _port = port; }
+        /// <summary>Reply timeout in milliseconds: the serial port's own, so every master on that port keeps it.</summary>
+        public int ReadTimeout { get { return _port.ReadTimeout; } set { _port.ReadTimeout = value; } }
     }
 
     public interface IModbusSerialMaster
@@ -34,9 +35,13 @@ namespace Modbus.Device
     public class ModbusSerialMaster : IModbusSerialMaster
     {
         private readonly SerialPort _port;
-        public ModbusSerialTransport Transport { get; } = new ModbusSerialTransport();
+        public ModbusSerialTransport Transport { get; }
 
-        private ModbusSerialMaster(SerialPort port) { _port = port ?? throw new ArgumentNullException(nameof(port)); }
+        private ModbusSerialMaster(SerialPort port)
+        {
+            _port = port ?? throw new ArgumentNullException(nameof(port));
+            Transport = new ModbusSerialTransport(port);
+        }
 
         public static ModbusSerialMaster CreateRtu(SerialPort serialPort) => new ModbusSerialMaster(serialPort);
 
@@ -51,16 +56,14 @@ namespace Modbus.Device
             int normalLen = 5 + 2 * numberOfPoints;
             byte[] buf = new byte[normalLen];
             int got = 0, expected = normalLen;
-            var sw = Stopwatch.StartNew();
             while (got < expected)
             {
-                int left = Transport.ReadTimeout - (int)sw.ElapsedMilliseconds;
-                if (left <= 0)
-                    throw new TimeoutException($"Modbus RTU: no complete reply from slave {slaveAddress} within {Transport.ReadTimeout} ms ({got} of {expected} bytes)");
-                _port.ReadTimeout = left;
                 int n;
-                try { n = _port.Read(buf, got, expected - got); }
-                catch (TimeoutException) { continue; }
+                try { n = _port.Read(buf, got, expected - got); }   // waits up to the port's ReadTimeout
+                catch (TimeoutException)
+                {
+                    throw new TimeoutException($"Modbus RTU: no complete reply from slave {slaveAddress} within {Transport.ReadTimeout} ms ({got} of {expected} bytes)");
+                }
                 got += n;
                 if (got >= 2 && (buf[1] & 0x80) != 0) expected = 5;
             }
