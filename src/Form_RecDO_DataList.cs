@@ -8,6 +8,7 @@ namespace WFA_RWCalMeter
     {
         public Form_RecDO_DataList(string sMeterType) : base(sMeterType)
         {
+            iMeter = 2;
         }
     }
 }

@@ -8,6 +8,7 @@ namespace WFA_RWCalMeter
     {
         public Form_RecEC_DataList(string sMeterType) : base(sMeterType)
         {
+            iMeter = 1;
         }
     }
 }

@@ -8,6 +8,7 @@ namespace WFA_RWCalMeter
     {
         public Form_RecEC_TeeChart()
         {
+            iMeter = 1;
         }
     }
 }
