@@ -288,5 +288,29 @@ namespace WFA_RWCalMeter.Tests
                 f.Close();
             }
         }
+    
+        [Fact]
+        public void Export_NeedsAFileName_WritesHeaderAndEveryRecordAsUtf8Csv()
+        {
+            string csv = Path.Combine(Path.GetTempPath(), "h5_ph.csv");
+            File.Delete(csv);
+            using (Form_RecMeter f = NewMain())
+            {
+                Open(0, DataFile("h5_ph.dat"));
+                List<string> seen = Click(Form_RecMeter.Tls_ToolStrip_01[4], Answer<Form_RecExcelO>(d =>   //文件 > 导出
+                {
+                    Press(d, "btnExport");
+                    d.Controls["txtFile"].Text = csv;
+                    Press(d, "btnExport");
+                }));
+                Assert.Equal("pH 导出", seen[0]);
+                Assert.Equal(2, seen.Count(c => c == "提示"));   //无文件名的提示、导出完成
+                byte[] b = File.ReadAllBytes(csv);
+                Assert.Equal(new byte[] { 0xEF, 0xBB, 0xBF }, b.Take(3));
+                Assert.Equal(new[] { "时间,pH,温度(℃)", "2024-03-05 10:20:30,7.12,25.3", "2024-03-05 10:21:30,7.34,26.1",
+                    "2024-03-05 10:22:30,8.05,25.3" }, File.ReadAllLines(csv));
+                f.Close();
+            }
+        }
     }
 }
