@@ -10,13 +10,12 @@ namespace WFA_RWCalMeter
     public partial class Form_RecExcelO : Form
     {
         private int mMeter;   //0:pH，1:EC，2:DO
-        private static readonly string[] mValueName = { "pH", "EC(mS/cm)", "DO(mg/L)" };
 
         public Form_RecExcelO(int iMeter)
         {
             InitializeComponent();
             mMeter = iMeter;
-            this.Text = mValueName[iMeter].Substring(0, 2) + " 导出";
+            this.Text = Form_RecTeeChart.sMeterName[iMeter] + " 导出";
         }
 
         private void btnBrowse_Click(object sender, EventArgs e)
@@ -33,7 +32,7 @@ namespace WFA_RWCalMeter
             }
             //UTF-8 带 BOM，表头后每行：时间、数值、温度
             StringBuilder sb = new StringBuilder();
-            sb.AppendLine("时间," + mValueName[mMeter] + ",温度(℃)");
+            sb.AppendLine("时间," + Form_RecTeeChart.sValueName[mMeter, 1] + ",温度(℃)");
             RecfDataStr[] rec = Form_RecMeter.RecWTPara.RecfData[mMeter] ?? new RecfDataStr[0];
             foreach (RecfDataStr r in rec)
             {

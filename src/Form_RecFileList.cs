@@ -7,7 +7,7 @@ namespace WFA_RWCalMeter
     //记录仪文件列表窗口的基类：装入时选文件、读出，逐行填入列表
     public partial class Form_RecFileList : Form
     {
-        protected static readonly string[] sMeterName = { "pH", "EC", "DO" };
+        protected static readonly string[] sMeterName = Form_RecTeeChart.sMeterName;
         protected cFileProtocols cFilePro = new cFileProtocols();
 
         public Form_RecFileList()
