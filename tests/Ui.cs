@@ -41,6 +41,8 @@ namespace WFA_RWCalMeter.Tests
         // Mono 的文件对话框：填入文件名并按 Open/Save；其它模态窗口（消息框）关闭
         public static Action<Form> ChooseFile(string path)
         {
+            //对话框从 ~/Desktop 开始，该目录不存在时 Mono 拒绝打开任何文件（新机器上即如此）
+            System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             return f =>
             {
                 Button ok = null;
