@@ -12,6 +12,8 @@ namespace WFA_RWCalMeter
             dYMax = 20;
             sUnit = " mg/L";
             cValueColor = Form_RecMeter.RecWTPara.sDispSetPara.DOColor;
+            sChName = "DO";
+            iStartItem = 3;
         }
     }
 }

@@ -12,6 +12,8 @@ namespace WFA_RWCalMeter
             dYMax = 20;
             sUnit = " mS/cm";
             cValueColor = Form_RecMeter.RecWTPara.sDispSetPara.ECColor;
+            sChName = "EC";
+            iStartItem = 2;
         }
     }
 }

@@ -37,6 +37,9 @@ namespace WFA_RWCalMeter
 		protected double dYMax = 14;
 		protected string sUnit = " pH";
 		protected Color cValueColor = Form_RecMeter.RecWTPara.sDispSetPara.pHColor;
+		//通道名（曲线名、标题）与主窗口“开始采集”菜单项序号（“停止采集”为其后第 4 项）
+		protected string sChName = "pH";
+		protected int iStartItem = 1;
 
         public AutoSizeMode GrowAndShrink { get; set; }
         public FixedPanel FixedPanel { get; set; }
@@ -86,7 +89,7 @@ namespace WFA_RWCalMeter
 					//第二步：设置 chart series 标题
 
 					chtRealChart.Series.Clear();
-					Series series0_1 = new Series("pH");
+					Series series0_1 = new Series(sChName);
 					chtRealChart.Series.Add(series0_1);
 					Series series0_2 = new Series("Temp");
 					chtRealChart.Series.Add(series0_2);
@@ -104,7 +107,7 @@ namespace WFA_RWCalMeter
 					chartArea1.CursorY.IsUserEnabled = false;
 					chartArea1.CursorY.IsUserSelectionEnabled = false;
 
-					chtRealChart.ChartAreas[0].AxisX.LabelStyle.Format = "HH:mm::ss";
+					chtRealChart.ChartAreas[0].AxisX.LabelStyle.Format = "HH:mm:ss";
 					//X轴文本显示格式
 					chtRealChart.ChartAreas[0].AxisX.LabelStyle.IntervalType = DateTimeIntervalType.Seconds;
 					//时间显示的单位
@@ -134,7 +137,8 @@ namespace WFA_RWCalMeter
 					chtRealChart.ChartAreas[0].AxisY2.MajorGrid.Enabled = false;
 
 					chtRealChart.Titles.Clear();
-					chtRealChart.Titles.Add("Ch1_pH");
+					chtRealChart.Titles.Add("Ch1_" + sChName);
+					label25.Text = "Ch1_" + sChName;
 					chtRealChart.Titles[0].Text = "记录仪实时曲线";
 					chtRealChart.Titles[0].ForeColor = Color.RoyalBlue;
 					chtRealChart.Titles[0].Font = new Font("Microsoft Sans Serif", 12);
@@ -265,8 +269,8 @@ namespace WFA_RWCalMeter
 			}
 
 			// Hands control back to the main window's toolbar and clears its run flag.
-			Form_RecMeter.Tls_ToolStrip_04[1].Enabled = true;
-			Form_RecMeter.Tls_ToolStrip_04[5].Enabled = false;
+			Form_RecMeter.Tls_ToolStrip_04[iStartItem].Enabled = true;
+			Form_RecMeter.Tls_ToolStrip_04[iStartItem + 4].Enabled = false;
 			Form_RecMeter.IsRunKey_Pressed = false;
 			base.Dispose();
 		}

@@ -147,7 +147,7 @@ namespace WFA_RWCalMeter.Tests
         }
 
         [Fact]
-        public void EcWindow_ShowsItsOwnUnitRangeAndColour()
+        public void EcWindow_ShowsItsOwnNameUnitRangeAndColour_CloseBoxHandsBackEcItems()
         {
             Acquire(2, 1234, 200, true, (w, said) =>
             {
@@ -155,6 +155,12 @@ namespace WFA_RWCalMeter.Tests
                 ChartArea a = Cht(w).ChartAreas[0];
                 Assert.Equal("电导率(mS/cm) 20", a.AxisY.Title + " " + a.AxisY.Maximum);
                 Assert.Equal(Form_RecMeter.RecWTPara.sDispSetPara.ECColor, Cht(w).Series[0].Color);
+                Assert.Equal("Ch1_EC EC Ch1_EC HH:mm:ss", Cht(w).Titles[0].Name + " " + Cht(w).Series[0].Name + " " + Lab(w, "label25") + " " + a.AxisX.LabelStyle.Format);
+
+                w.Close();                                              //关闭框：交回 EC 的开始/停止项，pH 的不动
+                Ui.Pump(100);
+                ToolStripItem[] t = Form_RecMeter.Tls_ToolStrip_04;
+                Assert.Equal(new[] { false, true, false, false, false }, new[] { t[1].Enabled, t[2].Enabled, t[3].Enabled, t[5].Enabled, t[6].Enabled });
             });
         }
 
