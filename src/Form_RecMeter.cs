@@ -666,6 +666,7 @@ namespace WFA_RWCalMeter
                     {
                         vfForm_RecExcelO = new Form_RecExcelO(2);
                     }
+                    else break;     //不是记录曲线窗口：不导出
                     vfForm_RecExcelO.ShowDialog();
                     break;
 

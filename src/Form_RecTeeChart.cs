@@ -47,12 +47,12 @@ namespace WFA_RWCalMeter
         private void ImportFile(string sFile)
         {
             RecfDataStr[] rec = cFilePro.GetRecData(File.ReadAllBytes(sFile));
+            Form_RecMeter.RecWTPara.RecfData[iMeter] = rec;     //不是数据文件时清掉前一个文件的记录
             if (rec == null)
             {
                 MessageBox.Show("文件不足32字节索引，不是数据文件", "提示");
                 return;
             }
-            Form_RecMeter.RecWTPara.RecfData[iMeter] = rec;
             Form_RecMeter.RecWTPara.IsChartImPort[iMeter] = true;
             sFileName[iMeter] = Path.GetFileName(sFile);
             this.Text += " - " + sFileName[iMeter];

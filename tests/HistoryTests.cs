@@ -124,11 +124,14 @@ namespace WFA_RWCalMeter.Tests
         }
 
         [Fact]
-        public void ShortFileOrCancel_ImportsNothing()
+        public void ShortFileOrCancel_ImportsNothing_LeavesNoEarlierRecords()
         {
             using (Form_RecMeter f = NewMain())
             {
+                Open(0, DataFile("h4_good.dat"));
+                f.vfForm_RecMeter00.Close();
                 Assert.Contains("提示", Open(0, DataFile("h4_short.dat", 20)));
+                Assert.Null(Form_RecMeter.RecWTPara.RecfData[0]);   //前一个文件的记录不留给导出
                 Click(Form_RecMeter.Tls_ToolStrip_01[2]);   //EC：文件对话框被关闭 = 取消
                 for (int n = 0; n < 2; n++)
                 {
@@ -137,7 +140,7 @@ namespace WFA_RWCalMeter.Tests
                 }
                 Assert.Empty(ChartOf(f.vfForm_RecMeter00).Series[0].Points);
                 Assert.Equal("EC记录曲线", f.vfForm_RecMeter10.Text);
-                Assert.Null(f.vfForm_RecMeter01);
+                Assert.True(f.vfForm_RecMeter01.IsDisposed);
                 Assert.Null(f.vfForm_RecMeter11);
                 f.Close();
             }
@@ -290,13 +293,16 @@ namespace WFA_RWCalMeter.Tests
         }
     
         [Fact]
-        public void Export_NeedsAFileName_WritesHeaderAndEveryRecordAsUtf8Csv()
+        public void Export_OnlyFromAChart_NeedsAFileName_WritesHeaderAndEveryRecordAsUtf8Csv()
         {
             string csv = Path.Combine(Path.GetTempPath(), "h5_ph.csv");
             File.Delete(csv);
             using (Form_RecMeter f = NewMain())
             {
                 Open(0, DataFile("h5_ph.dat"));
+                f.vfForm_RecMeter01.Activate();                                     //数据列表在前：不导出
+                Assert.Empty(Click(Form_RecMeter.Tls_ToolStrip_01[4]));
+                f.vfForm_RecMeter00.Activate();
                 List<string> seen = Click(Form_RecMeter.Tls_ToolStrip_01[4], Answer<Form_RecExcelO>(d =>   //文件 > 导出
                 {
                     Press(d, "btnExport");
