@@ -123,7 +123,7 @@ namespace WFA_RWCalMeter
             this.mItemWindows,
             this.mItemHelp});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
-            this.menuStrip1.MdiWindowListItem = this.mItemEdit;
+            this.menuStrip1.MdiWindowListItem = this.mItemWindows;
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1246, 25);
             this.menuStrip1.TabIndex = 0;

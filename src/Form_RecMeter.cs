@@ -436,7 +436,8 @@ namespace WFA_RWCalMeter
         #region " 子窗口配置 "
         /// <summary>
         /// Registers a window in frm_ListView and advances the shared index. There is room for
-        /// frm_ListView_Len (10) entries, and the shown code never lowers the index.
+        /// frm_ListView_Len (10) entries, and the shown code never lowers the index: once they
+        /// are all used no further window is made.
         /// </summary>
         public void Create_NewForm(ushort formtype)
         {
@@ -445,6 +446,7 @@ namespace WFA_RWCalMeter
                 case 0:  //Form_ADList
 
                     //窗口列表
+                    if (RecWTPara.frm_ListView_Index >= frm_ListView_Len) break;
                     class_MDIForm vMDIForm = new class_MDIForm(0, RecWTPara.frm_ListView_Index, this);
                     frm_ListView[RecWTPara.frm_ListView_Index] = vMDIForm;
                     RecWTPara.frm_ListView_Index++;
@@ -649,8 +651,10 @@ namespace WFA_RWCalMeter
                 case "mItemExcelExport":
                     // The first six characters of the active MDI child's title pick the recorder.
                     // For example, "pH记录曲线" is six characters. This needs an active child whose
-                    // title has at least six characters. Export, print, preview, display settings
-                    // and range settings act on chart windows, with titles ending in 记录曲线.
+                    // title has at least six characters; with no child window open nothing is done.
+                    // Export, print, preview, display settings and range settings act on chart
+                    // windows, with titles ending in 记录曲线.
+                    if (vChildForm == null) break;      //没有打开的子窗口
                     sTmp = vChildForm.Text;
                     sTmp = sTmp.Substring(0, 6);
 
@@ -671,6 +675,7 @@ namespace WFA_RWCalMeter
                     break;
 
                 case "mItemPrint":
+                    if (vChildForm == null) break;
                     sTmp = vChildForm.Text;
                     sTmp = sTmp.Substring(0, 6);
 
@@ -690,6 +695,7 @@ namespace WFA_RWCalMeter
                     break;
 
                 case "mItemPreview":
+                    if (vChildForm == null) break;
                     sTmp = vChildForm.Text;
                     sTmp = sTmp.Substring(0, 6);
 
@@ -800,6 +806,7 @@ namespace WFA_RWCalMeter
                     break;
 
                 case "显示设置ToolStripMenuItem":
+                    if (vChildForm == null) break;
                     sTmp = vChildForm.Text;
                     sTmp = sTmp.Substring(0, 6);
 
@@ -840,6 +847,7 @@ namespace WFA_RWCalMeter
                 case "mItemFind":
                     // Find and its previous/next items act on data list windows, whose titles
                     // start with 记录数据 after the recorder prefix.
+                    if (vChildForm == null) break;
                     sTmp = vChildForm.Text;
                     sTmp = sTmp.Substring(0, 6);
 
@@ -866,6 +874,7 @@ namespace WFA_RWCalMeter
 
                 case "mItemFindP":
 
+                    if (vChildForm == null) break;
                     sTmp = vChildForm.Text;
                     sTmp = sTmp.Substring(0, 6);
 
@@ -885,6 +894,7 @@ namespace WFA_RWCalMeter
 
 
                 case "mItemFindN":
+                    if (vChildForm == null) break;
                     sTmp = vChildForm.Text;
                     sTmp = sTmp.Substring(0, 6);
 
@@ -907,6 +917,7 @@ namespace WFA_RWCalMeter
                     // the dialog closes.
                     vfForm_Sysset.ShowDialog();
 
+                    if (vChildForm == null) break;      //没有曲线窗口要刷新
                     sTmp = vChildForm.Text;
                     sTmp = sTmp.Substring(0, 6);
 

@@ -53,8 +53,8 @@ namespace WFA_RWCalMeter
                     if (iRevTimeOutTCounter > 19)
                     {
                         Form_Login.gProtocolInfo.iRevTLength = sReadDataLength;
-                        Form_Login.gProtocolInfo.blRevComplete = true;
                         mySerialPort.Read(Form_Login.gProtocolInfo.dDataBuf, 0, Form_Login.gProtocolInfo.iRevTLength);
+                        Form_Login.gProtocolInfo.blRevComplete = true;      //数据读入缓冲区后才置接收完成
                         myRTimer.Stop();
                     }
                 }

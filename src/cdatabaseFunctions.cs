@@ -13,8 +13,10 @@ namespace WFA_RWCalMeter
             string AccessPassWD = ";Persist Security Info=True;Jet OLEDB:Database Password=<access-db-password>" + ";User Id=admin";
             string ConnectStr = @"Provider=Microsoft.ACE.OLEDB.12.0; Data Source=" + dbPath + AccessPassWD;
 
-            if (dbRecCon == null)
+            //换了数据库文件时，不再用前一个文件的连接
+            if (dbRecCon == null || dbRecCon.ConnectionString != ConnectStr)
             {
+                if (dbRecCon != null) dbRecCon.Dispose();
                 dbRecCon = new System.Data.OleDb.OleDbConnection(ConnectStr);
                 dbRecCon.Open();
             }
@@ -32,34 +34,44 @@ namespace WFA_RWCalMeter
         {
             string strSql = "select * from [" + tabName.Replace("]", "]]") + "]";
             OpenDB(dbPath);
-            System.Data.OleDb.OleDbDataAdapter dataA = new System.Data.OleDb.OleDbDataAdapter(strSql, dbRecCon);
-            System.Data.DataTable ndt = new System.Data.DataTable();
-            dataA.Fill(ndt);
-            CloseDB();
-            return ndt;
+            try
+            {
+                using (System.Data.OleDb.OleDbDataAdapter dataA = new System.Data.OleDb.OleDbDataAdapter(strSql, dbRecCon))
+                {
+                    System.Data.DataTable ndt = new System.Data.DataTable();
+                    dataA.Fill(ndt);
+                    return ndt;
+                }
+            }
+            finally { CloseDB(); }
         }
 
         public bool UpdateAccess(string dbPath, string tabName, System.Data.DataTable sdt)
         {
-            short i, icount;
+            int i, icount;
             bool booltemp = true;
 
             string strSql = "select * from [" + tabName.Replace("]", "]]") + "]";
             OpenDB(dbPath);
             DataSet newds = new DataSet();
-            System.Data.OleDb.OleDbDataAdapter da = new System.Data.OleDb.OleDbDataAdapter(strSql, dbRecCon);
-            System.Data.OleDb.OleDbCommandBuilder cmd = new System.Data.OleDb.OleDbCommandBuilder(da);
-            da.Fill(newds, tabName);
+            try
+            {
+                using (System.Data.OleDb.OleDbDataAdapter da = new System.Data.OleDb.OleDbDataAdapter(strSql, dbRecCon))
+                using (System.Data.OleDb.OleDbCommandBuilder cmd = new System.Data.OleDb.OleDbCommandBuilder(da))
+                {
+                    da.Fill(newds, tabName);
 
-            System.Data.DataTable odt = newds.Tables[tabName];
-            odt.Rows.Clear();
+                    //旧行标为删除、新行标为新增，Update 才删旧行、插新行
+                    System.Data.DataTable odt = newds.Tables[tabName];
+                    foreach (DataRow row in odt.Rows) row.Delete();
 
-            icount = (short)sdt.Rows.Count;
-            for (i = 0; i < icount; i++) odt.ImportRow(sdt.Rows[i]);
-            da.AcceptChangesDuringUpdate = true;
-            da.Update(newds, tabName);
-
-            CloseDB();
+                    icount = sdt.Rows.Count;
+                    for (i = 0; i < icount; i++) odt.Rows.Add(sdt.Rows[i].ItemArray);
+                    da.AcceptChangesDuringUpdate = true;
+                    da.Update(newds, tabName);
+                }
+            }
+            finally { CloseDB(); }
             return booltemp;
         }        
     }

@@ -67,6 +67,9 @@ namespace WFA_RWCalMeter.Tests
             };
         }
 
+        // 窗口 > 全部关闭：之后仍可点的菜单项没有活动子窗口可用
+        static void CloseAll() { Form_RecMeter.Tls_ToolStrip_06[4].PerformClick(); Ui.Pump(100); }
+
         static void Press(Form d, string name) { ((Button)d.Controls[name]).PerformClick(); }
         static Chart ChartOf(Form f) { return (Chart)f.Controls["tChart1"]; }
         static DataGridView GridOf(Form f) { return (DataGridView)f.Controls["dataGridView1"]; }
@@ -201,6 +204,8 @@ namespace WFA_RWCalMeter.Tests
                     Assert.True(d.Visible);
                     Assert.Equal("25.3", Form_RecMeter.RecWTPara.sFindText);
                 }
+                CloseAll();                                                     //查找、上一个、下一个：什么也不做
+                for (int k = 3; k <= 5; k++) Assert.Empty(Click(Form_RecMeter.Tls_ToolStrip_02[k]));
                 f.Close();
             }
         }
@@ -236,6 +241,8 @@ namespace WFA_RWCalMeter.Tests
                     Assert.Equal(T0.AddSeconds(30), Form_RecMeter.RecWTPara.ScanStartDT);
                     Assert.Equal(T0.AddMinutes(1), Form_RecMeter.RecWTPara.ScanEndDT);
                 }
+                CloseAll();                                                     //没有曲线窗口：对话框照开，关后不出错
+                Assert.Single(Click(Form_RecMeter.Tls_ToolStrip_02[6]));
                 f.Close();
             }
         }
@@ -261,6 +268,8 @@ namespace WFA_RWCalMeter.Tests
                 Assert.Equal(Color.Olive, c.Series[1].Color);
                 Assert.Equal(Color.Purple, Form_RecMeter.RecWTPara.sDispSetPara.ECColor);
                 Assert.Equal(Color.Blue, Form_RecMeter.RecWTPara.sDispSetPara.pHColor);
+                CloseAll();
+                Assert.Empty(Click(Form_RecMeter.Tls_ToolStrip_05[0]));
                 f.Close();
             }
         }
@@ -288,6 +297,8 @@ namespace WFA_RWCalMeter.Tests
                     d.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick())));
                 for (int i = 0; i < 100 && newPdfs().Length == 0; i++) Ui.Pump(200);
                 Assert.Single(newPdfs());
+                CloseAll();                                                     //打印仍可点：什么也不做
+                Assert.Empty(Click(Form_RecMeter.Tls_ToolStrip_01[5]));
                 f.Close();
             }
         }
@@ -315,6 +326,8 @@ namespace WFA_RWCalMeter.Tests
                 Assert.Equal(new byte[] { 0xEF, 0xBB, 0xBF }, b.Take(3));
                 Assert.Equal(new[] { "时间,pH,温度(℃)", "2024-03-05 10:20:30,7.12,25.3", "2024-03-05 10:21:30,7.34,26.1",
                     "2024-03-05 10:22:30,8.05,25.3" }, File.ReadAllLines(csv));
+                CloseAll();
+                Assert.Empty(Click(Form_RecMeter.Tls_ToolStrip_01[4]));
                 f.Close();
             }
         }

@@ -167,7 +167,7 @@ namespace WFA_RWCalMeter.Tests
         [Fact]
         public void StartWithNoServer_ReportsTheFailure_TimerStaysStopped()
         {
-            Acquire(1, 0, 0, false, (w, said) =>
+            Acquire(3, 0, 0, false, (w, said) =>                       //DO 的开始项
             {
                 //先是连接错误，再是“连接不成功”；没有轮询的“通讯不成功”
                 Assert.Equal(2, said.Count);
