@@ -436,8 +436,8 @@ namespace WFA_RWCalMeter
         #region " 子窗口配置 "
         /// <summary>
         /// Registers a window in frm_ListView and advances the shared index. There is room for
-        /// frm_ListView_Len (10) entries, and the shown code never lowers the index: once they
-        /// are all used no further window is made.
+        /// frm_ListView_Len (10) entries, and the index is never lowered: once they are all used
+        /// no further window is made.
         /// </summary>
         public void Create_NewForm(ushort formtype)
         {
@@ -1111,8 +1111,8 @@ namespace WFA_RWCalMeter
                 case "通讯设置ToolStripMenuItem":
                     //串口参数
                     vfForm_RecMeter52 = new Form_CommSet();
-                    // The shown code enables the Sample menu only here. It is enabled before the
-                    // dialog opens, whatever the dialog result.
+                    // The Sample menu is enabled only here. It is enabled before the dialog
+                    // opens, whatever the dialog result.
                     Tls_ToolStrip_00[3].Enabled = true;
                     vfForm_RecMeter52.ShowDialog();
                     break;

@@ -6,8 +6,6 @@ using System.IO;
 
 namespace WFA_RWCalMeter
 {
-    #region Legacy Module: frmDataViewer.bas
-
     /// <summary>
     /// pH parameter set: system settings, calibration points and two analog and two digital output
     /// channels, all held as 16-bit shorts.
@@ -221,6 +219,4 @@ namespace WFA_RWCalMeter
             FilePath = "";
         }
     }
-
-    #endregion
 }
