@@ -79,7 +79,7 @@ namespace WFA_RWCalMeter
         /// <summary>
         /// Three slots, one per status label in the designer strip.
         /// </summary>
-        public System.Windows.Forms.ToolStripStatusLabel[] stu_ToolStripStatus = new System.Windows.Forms.ToolStripStatusLabel[3];
+        public System.Windows.Forms.ToolStripStatusLabel[] stu_ToolStripStatus = new System.Windows.Forms.ToolStripStatusLabel[mSta_ToolStrip_01_Len];
 
         //重叠子窗口客户区
         public System.Windows.Forms.MdiClient frm_MdiClient_Level00 = new System.Windows.Forms.MdiClient();

@@ -25,7 +25,7 @@ namespace WFA_RWCalMeter
 		private SplitContainer tcMainDisp = new SplitContainer();
 		private Chart chtRealChart = new Chart();
 
-		private Label[] labRealLine_Arry = new Label[2];
+		private Label[] labRealLine_Arry = new Label[labRealLineNum];
 
 		private DateTime XStartT_Value = new DateTime();
 
