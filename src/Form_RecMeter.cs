@@ -465,7 +465,7 @@ namespace WFA_RWCalMeter
             {
                 // The last character of the form name is read as the window index, e.g.
                 // "ListView0" gives 0. One digit covers 0–9, the ten slots of frm_ListView.
-                switch ((sender as Form).Name.ToString())
+                switch ((sender as Form).Name)
                 {
 
                     case "ListView0":
@@ -481,7 +481,7 @@ namespace WFA_RWCalMeter
 
             catch (Exception s)
             {
-                MessageBox.Show("打开失败: " + s.Message.ToString(), "提示!");
+                MessageBox.Show("打开失败: " + s.Message, "提示!");
             }
         }
 
@@ -493,7 +493,7 @@ namespace WFA_RWCalMeter
 
             // Toolbar buttons are handled here, cast as ToolStripButton, and menu items are
             // handled in the handlers below.
-            switch ((sender as ToolStripButton).Name.ToString())
+            switch ((sender as ToolStripButton).Name)
             {
                 case "toolStripButton1":
 
@@ -517,14 +517,14 @@ namespace WFA_RWCalMeter
 
             // Dispatch uses the menu item's Name string. Renaming an item in the designer silently
             // drops its case, and items with no case here do nothing on click.
-            switch ((sender as ToolStripMenuItem).Name.ToString())
+            switch ((sender as ToolStripMenuItem).Name)
             {
                 case "pH打开toolStripMenuItem1":
 
                     // Index 0, 1 and 2 mean pH, EC and DO throughout these flag arrays and in the
                     // menu slots offset by 1. The flag stops a second chart window from opening
                     // for the same recorder.
-                    if (!RecWTPara.IsChartFormNew[iTmp = (ushort)0])
+                    if (!RecWTPara.IsChartFormNew[iTmp = 0])
                     {
                         RecWTPara.IsChartFormNew[iTmp] = true;
                         vfForm_RecMeter00 = new Form_RecTeeChart();
@@ -573,7 +573,7 @@ namespace WFA_RWCalMeter
 
                 case "EC打开toolStripMenuItem2":
 
-                    if (!RecWTPara.IsChartFormNew[iTmp = (ushort)1])
+                    if (!RecWTPara.IsChartFormNew[iTmp = 1])
                     {
                         RecWTPara.IsChartFormNew[iTmp] = true;
                         vfForm_RecMeter10 = new Form_RecEC_TeeChart();
@@ -611,7 +611,7 @@ namespace WFA_RWCalMeter
 
                 case "DO打开toolStripMenuItem3":
 
-                    if (!RecWTPara.IsChartFormNew[iTmp = (ushort)2])
+                    if (!RecWTPara.IsChartFormNew[iTmp = 2])
                     {
                         RecWTPara.IsChartFormNew[iTmp] = true;
                         vfForm_RecMeter20 = new Form_RecDO_TeeChart();
@@ -715,14 +715,14 @@ namespace WFA_RWCalMeter
 
                 case "pH历史曲线toolStripMenuItem1":
                     // Brings the chart in front of the list for the same recorder.
-                    if (RecWTPara.IsChartFormNew[iTmp = (ushort)0]) vfForm_RecMeter00.BringToFront();
+                    if (RecWTPara.IsChartFormNew[iTmp = 0]) vfForm_RecMeter00.BringToFront();
                     if (RecWTPara.IsListFormNew[iTmp]) vfForm_RecMeter01.SendToBack();
                     break;
 
                 // Shows the data list in front of the chart for the same recorder.
                 case "pH历史数据toolStripMenuItem1":
                     //显示数据列表窗口
-                    if (RecWTPara.IsChartFormNew[iTmp = (ushort)0]) vfForm_RecMeter01.BringToFront();
+                    if (RecWTPara.IsChartFormNew[iTmp = 0]) vfForm_RecMeter01.BringToFront();
                     if (RecWTPara.IsListFormNew[iTmp])
                     {
                         vfForm_RecMeter00.SendToBack();
@@ -732,13 +732,13 @@ namespace WFA_RWCalMeter
                     break;
 
                 case "EC历史曲线toolStripMenuItem1":
-                    if (RecWTPara.IsChartFormNew[iTmp = (ushort)1]) vfForm_RecMeter10.BringToFront();
+                    if (RecWTPara.IsChartFormNew[iTmp = 1]) vfForm_RecMeter10.BringToFront();
                     if (RecWTPara.IsListFormNew[iTmp]) vfForm_RecMeter11.SendToBack();
                     break;
 
                 case "EC历史数据toolStripMenuItem2":
                     //显示数据列表窗口
-                    if (RecWTPara.IsChartFormNew[iTmp = (ushort)1]) vfForm_RecMeter11.BringToFront();
+                    if (RecWTPara.IsChartFormNew[iTmp = 1]) vfForm_RecMeter11.BringToFront();
                     if (RecWTPara.IsListFormNew[iTmp])
                     {
                         vfForm_RecMeter10.SendToBack();
@@ -748,13 +748,13 @@ namespace WFA_RWCalMeter
                     break;
 
                 case "DO历史曲线toolStripMenuItem1":
-                    if (RecWTPara.IsChartFormNew[iTmp = (ushort)2]) vfForm_RecMeter20.BringToFront();
+                    if (RecWTPara.IsChartFormNew[iTmp = 2]) vfForm_RecMeter20.BringToFront();
                     if (RecWTPara.IsListFormNew[iTmp]) vfForm_RecMeter21.SendToBack();
                     break;
 
                 case "DO历史数据toolStripMenuItem3":
                     //显示数据列表窗口
-                    if (RecWTPara.IsChartFormNew[iTmp = (ushort)2]) vfForm_RecMeter21.BringToFront();
+                    if (RecWTPara.IsChartFormNew[iTmp = 2]) vfForm_RecMeter21.BringToFront();
                     if (RecWTPara.IsListFormNew[iTmp])
                     {
                         vfForm_RecMeter20.SendToBack();
@@ -1191,7 +1191,7 @@ namespace WFA_RWCalMeter
             int i;
             FormCollection FrmC = Application.OpenForms;
 
-            switch ((sender as ToolStripMenuItem).Name.ToString())
+            switch ((sender as ToolStripMenuItem).Name)
             {
                 case "CD_ToolStripMenuItem":
                     this.LayoutMdi(MdiLayout.Cascade);

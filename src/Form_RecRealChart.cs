@@ -440,7 +440,6 @@ namespace WFA_RWCalMeter
 
 			private byte[] SendAndReceive(byte[] SendByte)
 			{
-				byte[] RecData = new byte[0];
 				try
 				{
 					tcpClient.Send(SendByte);
@@ -449,9 +448,6 @@ namespace WFA_RWCalMeter
 				catch (Exception)
 				{
 					return null;
-				}
-				finally
-				{
 				}
 			}
 			private byte[] ReadMessage()
@@ -547,8 +543,7 @@ namespace WFA_RWCalMeter
 					mdbMaster = ModbusSerialMaster.CreateRtu(mySerialPort);
 					// Timeouts and Modbus exception replies throw inside NModbus, and both end as
 					// a null return.
-					ushort[] arr = mdbMaster.ReadHoldingRegisters((byte)DevID, (ushort)RegSAddr, (ushort)RegLen);
-					return arr;
+					return mdbMaster.ReadHoldingRegisters((byte)DevID, (ushort)RegSAddr, (ushort)RegLen);
 				}
 				catch (Exception)
 				{

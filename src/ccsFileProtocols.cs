@@ -28,17 +28,17 @@ namespace WFA_RWCalMeter
                 CRC16 = (UInt16)(sData[i] ^ CRC16);
                 for (j = 0; j < 8; j++)
                 {
-                    if ((CRC16 & (UInt16)1) == 1)
+                    if ((CRC16 & 1) == 1)
                     {
                         CRC16 >>= 1;
-                        CRC16 ^= (UInt16)0xA001;   // poly value
+                        CRC16 ^= 0xA001;   // poly value
                     }
                     else CRC16 >>= 1;
                 }
             }
-            crc16d[1] = (byte)(CRC16 & (UInt16)0xFF);
+            crc16d[1] = (byte)(CRC16 & 0xFF);
             CRC16 >>= 8;
-            crc16d[0] = (byte)(CRC16 & (UInt16)0xFF);
+            crc16d[0] = (byte)(CRC16 & 0xFF);
             return crc16d;
         }
 
@@ -148,9 +148,7 @@ namespace WFA_RWCalMeter
         /// </summary>
         public float ByteToFloat(byte[] sData)
         {
-            float f;
-            f = BitConverter.ToSingle(sData, 0);
-            return f;
+            return BitConverter.ToSingle(sData, 0);
         }
 
     }//class

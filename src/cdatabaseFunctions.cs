@@ -49,7 +49,6 @@ namespace WFA_RWCalMeter
         public bool UpdateAccess(string dbPath, string tabName, System.Data.DataTable sdt)
         {
             int i, icount;
-            bool booltemp = true;
 
             string strSql = "select * from [" + tabName.Replace("]", "]]") + "]";
             OpenDB(dbPath);
@@ -72,7 +71,7 @@ namespace WFA_RWCalMeter
                 }
             }
             finally { CloseDB(); }
-            return booltemp;
+            return true;
         }        
     }
 }
