@@ -41,8 +41,6 @@ namespace WFA_RWCalMeter
 		protected string sChName = "pH";
 		protected int iStartItem = 1;
 
-        public AutoSizeMode GrowAndShrink { get; set; }
-        public FixedPanel FixedPanel { get; set; }
         public Form_RecRealChart()
 		{
 			InitializeComponent();
