@@ -23,7 +23,7 @@ namespace WFA_RWCalMeter
             sWRecordComm.IPAddress.uldata = 127 << 24 | 1;
             sWRecordComm.Ports = 502;
             sWRecordComm.DeviceID = 1;
-            sWRecordComm.i32PollingTime_ms = 5;
+            sWRecordComm.i32PollingTime_s = 5;
             sWRecordComm.ResponseTime_ms = 1000;
             sWRecordComm.i32Baud = 9600;
             sWRecordComm.sParity = "None";
@@ -46,7 +46,7 @@ namespace WFA_RWCalMeter
             nudAddr.Value = s.DeviceID;
             txtIP.Text = IPText(s.IPAddress);
             nudPort.Value = s.Ports;
-            nudPoll.Value = s.i32PollingTime_ms;
+            nudPoll.Value = s.i32PollingTime_s;
             nudResp.Value = s.ResponseTime_ms;
             SetLanguage(Form_RecMeter.RecWTPara.DispLanguage);
         }
@@ -84,7 +84,7 @@ namespace WFA_RWCalMeter
             s.DeviceID = (short)nudAddr.Value;
             s.IPAddress.uldata = b[0] << 24 | b[1] << 16 | b[2] << 8 | b[3];
             s.Ports = (int)nudPort.Value;
-            s.i32PollingTime_ms = (int)nudPoll.Value;
+            s.i32PollingTime_s = (int)nudPoll.Value;
             s.ResponseTime_ms = (short)nudResp.Value;
             sWRecordComm = s;
 

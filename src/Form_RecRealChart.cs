@@ -196,7 +196,7 @@ namespace WFA_RWCalMeter
 			// Reset on every tick. The first tick fires 100 ms after start, and each later one
 			// waits the configured polling value times 1000 ms, so 5 gives 5000 ms. Timer rejects
 			// values below 1, and this line is outside the try.
-			RealDispTimer.Interval = (Form_CommSet.sWRecordComm.i32PollingTime_ms) * 1000;
+			RealDispTimer.Interval = (Form_CommSet.sWRecordComm.i32PollingTime_s) * 1000;
 
 			try
 			{

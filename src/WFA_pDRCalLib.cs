@@ -142,7 +142,7 @@ namespace WFA_RWCalMeter
         public LongBitStr GateAddress;
         public LongBitStr SubNetMark;
         public Int32 Ports;
-        public Int32 i32PollingTime_ms; //轮询时间，单位：秒
+        public Int32 i32PollingTime_s; //轮询时间，单位：秒
         public Int16 ResponseTime_ms;
     };
     //现场总线数据结构

@@ -72,7 +72,7 @@ namespace WFA_RWCalMeter.Tests
             {
                 strWRecordComm s = Form_CommSet.sWRecordComm;
                 Assert.Equal(new object[] { (short)0, "127.0.0.1", 502, (short)1, 5, (short)1000, 9600, "None" },
-                    new object[] { s.IsRS485, Form_CommSet.IPText(s.IPAddress), s.Ports, s.DeviceID, s.i32PollingTime_ms, s.ResponseTime_ms, s.i32Baud, s.sParity });
+                    new object[] { s.IsRS485, Form_CommSet.IPText(s.IPAddress), s.Ports, s.DeviceID, s.i32PollingTime_s, s.ResponseTime_ms, s.i32Baud, s.sParity });
 
                 string shown = null;
                 ComSet(d => { shown = d.Controls["txtIP"].Text + ":" + Nud(d, "nudPort").Value; d.Controls["txtIP"].Text = "10.1.2.3"; }, "btnCancel");
@@ -94,7 +94,7 @@ namespace WFA_RWCalMeter.Tests
                 });
                 s = Form_CommSet.sWRecordComm;
                 Assert.Equal(new object[] { (short)1, "/dev/ttyUSB0", 19200, "Even", (short)7, 5020, 2, (short)500 },
-                    new object[] { s.IsRS485, s.sComID, s.i32Baud, s.sParity, s.DeviceID, s.Ports, s.i32PollingTime_ms, s.ResponseTime_ms });
+                    new object[] { s.IsRS485, s.sComID, s.i32Baud, s.sParity, s.DeviceID, s.Ports, s.i32PollingTime_s, s.ResponseTime_ms });
                 Assert.Equal(new byte[] { 192, 168, 10, 20 }, new[] { s.IPAddress.byte3, s.IPAddress.byte2, s.IPAddress.byte1, s.IPAddress.byte0 });
                 Assert.True(Form_RecMeter.Tls_ToolStrip_04[0].Enabled);
                 f.Close();
